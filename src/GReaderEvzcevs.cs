@@ -6,7 +6,6 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using System.Data;
 using Telvovio.General.GeneratedBy;
-using Telvovio.General.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Evz.Interface;
 using System.Xml.Serialization;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Telvovio.General;
-using Telvovio.General.DataAccess;
-using Telvovio.General.Common;
 using Telvovio.General.ApplicationClient;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.GeneratedBy;

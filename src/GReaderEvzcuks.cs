@@ -26,7 +26,6 @@ namespace Telvovio.Evz.Client
   using Telvovio.General.ApplicationClient;
   using Telvovio.General.ApplicationInterface;
   using static Telvovio.General.ApplicationClient.GDataReader;
-  using Telvovio.General.ApplicationClient.GDataEdit;
   using Telvovio.Evz.Interface;
 
   [DataSource(typeof(IGEvzcuks), typeof(GEvzcuksDto), typeof(FilterEvzcuks))]

@@ -27,7 +27,6 @@ namespace Telvovio.Evz.Client
   using Telvovio.General.ApplicationClient;
   using Telvovio.General.ApplicationInterface;
   using static Telvovio.General.ApplicationClient.GDataReader;
-  using Telvovio.General.ApplicationClient.GDataEdit;
   using Telvovio.Evz.Interface;
 
   [DataSource(typeof(IGEvzcvri), typeof(GEvzcvriDto), typeof(FilterEvzcvri))]

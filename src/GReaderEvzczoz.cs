@@ -28,7 +28,6 @@ namespace Telvovio.Evz.Client
   using Telvovio.General.ApplicationClient;
   using Telvovio.General.ApplicationInterface;
   using static Telvovio.General.ApplicationClient.GDataReader;
-  using Telvovio.General.ApplicationClient.GDataEdit;
   using Telvovio.Evz.Interface;
 
   [DataSource(typeof(IGEvzczoz), typeof(GEvzczozDto), typeof(FilterEvzczoz))]

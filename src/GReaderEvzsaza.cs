@@ -8,7 +8,7 @@ namespace Telvovio.Evz.Client
 	using Telvovio.General;
 	using Telvovio.General.ApplicationInterface;
 	using Telvovio.General.ApplicationClient;
-	using Telvovio.General.ApplicationClient.GDataReader;
+	using static Telvovio.General.ApplicationClient.GDataReader;
 	using Telvovio.General.GeneratedBy;
 	using Telvovio.Pap.Interface;
 
