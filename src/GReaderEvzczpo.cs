@@ -205,7 +205,7 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzczpo>(FilterEvzczpo.byZpuPod, (GBaseFilter<IGDbType>)(IGDbType)zpu_pod));
+      var ds = ReadDbDataFiltered(new GFilter<FilterEvzczpo>(FilterEvzczpo.byZpuPod, (GBaseFilter<IGDbType>)zpu_pod));
       return base.SetValidData((IGDto)ds.FirstOrDefault());
     }
     #endregion

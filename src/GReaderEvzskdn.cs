@@ -253,7 +253,7 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzskdn>(FilterEvzskdn.byIxsKdn, (GBaseFilter<IGDbType>)(IGDbType)ixs_kdn));
+      var ds = ReadDbDataFiltered(new GFilter<FilterEvzskdn>(FilterEvzskdn.byIxsKdn, (GBaseFilter<IGDbType>)ixs_kdn));
       return base.SetValidData((IGDto)ds.FirstOrDefault());
     }
     #endregion

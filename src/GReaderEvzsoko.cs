@@ -272,7 +272,7 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzsoko>(FilterEvzsoko.byIxsOko, (GBaseFilter<IGDbType>)(IGDbType)ixs_oko));
+      var ds = ReadDbDataFiltered(new GFilter<FilterEvzsoko>(FilterEvzsoko.byIxsOko, (GBaseFilter<IGDbType>)ixs_oko));
       return base.SetValidData((IGDto)ds.FirstOrDefault());
     }
     #endregion
