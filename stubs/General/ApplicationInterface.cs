@@ -29,11 +29,9 @@ namespace Telvovio.General.ApplicationInterface
   {
     public GAppLogicData(IGAppLogicDataRequest request, IEnumerable<T> data)
     {
-      Request = request;
       Data = data.ToList();
     }
 
-    public IGAppLogicDataRequest Request { get; private set; }
     public List<T> Data { get; private set; }
   }
 

@@ -27,7 +27,7 @@ namespace Telvovio.General
     /// <summary>
     /// The .NET type of the value, which is also the type of its DataTable column.
     /// </summary>
-    public abstract Type ValueType { get; }
+    internal abstract Type ValueType { get; }
 
     protected virtual object ConvertValue(object value)
     {
@@ -39,15 +39,16 @@ namespace Telvovio.General
     /// null, DBNull and (but for strings) blank text give the null state when nullable, else the
     /// type's default.
     /// </summary>
-    public static GDtoPropertyType Create(Type type, object value, bool nullable)
+    internal static GDtoPropertyType Create(Type type, object value, bool nullable)
     {
       GDtoPropertyType result = (GDtoPropertyType)Activator.CreateInstance(type);
       if (value is IGDbType) value = ((IGDbType)value).Value;
-      if (value is string && result.ValueType != typeof(string) && ((string)value).Trim().Length == 0) value = null;
+      if (value is string && result.ValueType != typeof(string))
+        value = ((string)value).Trim().Length == 0 ? null : ((string)value).Trim();
       if (value == null || value is DBNull)
         result.m_oValue = nullable ? null : (result.ValueType == typeof(string) ? "" : Activator.CreateInstance(result.ValueType));
       else
-        result.m_oValue = result.ConvertValue(value is string && result.ValueType != typeof(string) ? ((string)value).Trim() : value);
+        result.m_oValue = result.ConvertValue(value);
       return result;
     }
 
@@ -90,7 +91,7 @@ namespace Telvovio.General
   {
     public GInt16() { }
     public GInt16(short value) { m_oValue = value; }
-    public override Type ValueType { get { return typeof(short); } }
+    internal override Type ValueType { get { return typeof(short); } }
 
     public static GInt16 Parse(object value, bool nullable = false)
     {
@@ -102,7 +103,7 @@ namespace Telvovio.General
   {
     public GInt32() { }
     public GInt32(int value) { m_oValue = value; }
-    public override Type ValueType { get { return typeof(int); } }
+    internal override Type ValueType { get { return typeof(int); } }
 
     public static GInt32 Parse(object value, bool nullable = false)
     {
@@ -114,21 +115,21 @@ namespace Telvovio.General
   {
     public GDecimal() { }
     public GDecimal(decimal value) { m_oValue = value; }
-    public override Type ValueType { get { return typeof(decimal); } }
+    internal override Type ValueType { get { return typeof(decimal); } }
   }
 
   public class GBoolean : GDtoPropertyType
   {
     public GBoolean() { }
     public GBoolean(bool value) { m_oValue = value; }
-    public override Type ValueType { get { return typeof(bool); } }
+    internal override Type ValueType { get { return typeof(bool); } }
   }
 
   public class GDateTime : GDtoPropertyType
   {
     public GDateTime() { }
     public GDateTime(DateTime value) { m_oValue = value; }
-    public override Type ValueType { get { return typeof(DateTime); } }
+    internal override Type ValueType { get { return typeof(DateTime); } }
 
     public static GDateTime Parse(object value, bool nullable = false)
     {
@@ -143,7 +144,7 @@ namespace Telvovio.General
   {
     public GDate() { }
     public GDate(DateTime value) { m_oValue = value.Date; }
-    public override Type ValueType { get { return typeof(DateTime); } }
+    internal override Type ValueType { get { return typeof(DateTime); } }
 
     protected override object ConvertValue(object value)
     {
@@ -160,7 +161,7 @@ namespace Telvovio.General
   {
     public GString() { }
     public GString(string value) { m_oValue = value; }
-    public override Type ValueType { get { return typeof(string); } }
+    internal override Type ValueType { get { return typeof(string); } }
 
     /// <summary>
     /// The text without its leading and trailing blanks; the null state stays.
