@@ -60,9 +60,9 @@ namespace Telvovio.ApplicationServer
         table = Schema(getData.ReturnType.GetGenericArguments()[0]);
         Type filters = getData.GetParameters()[0].ParameterType;
         if (filters.IsArray)
-          foreach (Enum member in Enum.GetValues(filters.GetElementType().GetGenericArguments()[0]))
-            if (!table.Columns.Contains(Column(member)))
-              table.Columns.Add(Column(member), typeof(object));
+          foreach (string column in Enum.GetValues(filters.GetElementType().GetGenericArguments()[0]).Cast<Enum>().Select(Column))
+            if (!table.Columns.Contains(column))
+              table.Columns.Add(column, typeof(object));
         m_aTables[source] = table;
       }
       return table;
@@ -90,8 +90,8 @@ namespace Telvovio.ApplicationServer
     /// </summary>
     internal static IEnumerable<DataRow> Rows<TEnum>(DataTable table, GFilter<TEnum>[] filters)
     {
-      GFilter<TEnum>[] used = filters.Shrink();
-      return table.Rows.Cast<DataRow>().Where(row => used.All(f => f.Filter.Values.Any(v => Matches(row[Column((Enum)(object)f.Column)], v.Value)))).ToList();
+      var used = filters.Shrink().Select(f => new { Column = Column((Enum)(object)f.Column), f.Filter.Values }).ToArray();
+      return table.Rows.Cast<DataRow>().Where(row => used.All(f => f.Values.Any(v => Matches(row[f.Column], v.Value)))).ToList();
     }
 
     private static bool Matches(object cell, object value)
