@@ -371,7 +371,19 @@ namespace Telvovio.Evz.Client
 
         public void CopyFrom(GReaderEvzXxxvprc from)
         {
-            this.Data = from.Data;
+            this.Data = new GSrvdrozDto
+            {
+                cislo = from.Data.cislo, nazev = from.Data.nazev, ixs_pla = from.Data.ixs_pla,
+                ico = from.Data.ico, ucs = from.Data.ucs, typ = from.Data.typ, typ_txt = from.Data.typ_txt,
+                adresa1 = from.Data.adresa1, cis_real = from.Data.cis_real, ktg_akce = from.Data.ktg_akce,
+                ktg_akce_txt = from.Data.ktg_akce_txt, priz_az = from.Data.priz_az,
+                stav_inp = from.Data.stav_inp, ixs_cia = from.Data.ixs_cia, vyber_txt = from.Data.vyber_txt,
+                priz_az_txt = from.Data.priz_az_txt, stav_inp_txt = from.Data.stav_inp_txt,
+                sip_val1 = from.Data.sip_val1, sip_val2 = from.Data.sip_val2, sip_val3 = from.Data.sip_val3,
+                sip_val4 = from.Data.sip_val4, priz_sta1 = from.Data.priz_sta1,
+                priz_sta2 = from.Data.priz_sta2
+            };
+            this.m_bDataValid = from.m_bDataValid;
         }
 
         public bool SetValidData(

@@ -113,7 +113,8 @@ public GBaseFilter<GInt16> FilterDisZad
 
         public void CopyFrom(GReaderEvzcdzd from)
         {
-            Data = from.Data;
+            Data = new GEvzcdzdDto { dis_zad = from.Data.dis_zad, dis_zad_txt = from.Data.dis_zad_txt };
+            m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 dis_zad, GString dis_zad_txt)
         {

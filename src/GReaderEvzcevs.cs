@@ -131,7 +131,8 @@ namespace Telvovio.Evz.Client {
 		
 		#region other AppLogicClient generated stuff
 		public void CopyFrom(GReaderEvzcevs from) {
-			this.Data = from.Data;
+			this.Data = new GEvzcevsDto { evz_stav = from.Data.evz_stav, evz_stav_txt = from.Data.evz_stav_txt };
+			this.m_bDataValid = from.m_bDataValid;
 		}
 		public bool SetValidData(GInt16 evz_stav, GString evz_stav_txt) {
 			if (((evz_stav == null) 

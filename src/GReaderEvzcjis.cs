@@ -131,7 +131,8 @@ namespace Telvovio.Evz.Client {
 		
 		#region other AppLogicClient generated stuff
 		public void CopyFrom(GReaderEvzcjis from) {
-			this.Data = from.Data;
+			this.Data = new GEvzcjisDto { s_jis = from.Data.s_jis, s_jis_txt = from.Data.s_jis_txt };
+			this.m_bDataValid = from.m_bDataValid;
 		}
 		public bool SetValidData(GInt16 s_jis, GString s_jis_txt) {
 			if (((s_jis == null) 

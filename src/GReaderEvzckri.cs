@@ -131,7 +131,8 @@ public GBaseFilter<GString> FilterSoutez
 
         public void CopyFrom(GReaderEvzckri from)
         {
-            Data = from.Data;
+            Data = new GEvzckriDto { cis_kri = from.Data.cis_kri, cis_kri_txt = from.Data.cis_kri_txt };
+            m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 cis_kri, GString cis_kri_txt)
         {

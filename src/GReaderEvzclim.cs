@@ -144,7 +144,8 @@ namespace Telvovio.Evz.Client {
 		
 		#region other AppLogicClient generated stuff
 		public void CopyFrom(GReaderEvzclim from) {
-			this.Data = from.Data;
+			this.Data = new GEvzclimDto { lim_zac = from.Data.lim_zac, lim_zac_txt = from.Data.lim_zac_txt };
+			this.m_bDataValid = from.m_bDataValid;
 		}
 		public bool SetValidData(GInt16 lim_zac, GString lim_zac_txt) {
 			if (((lim_zac == null) 

@@ -142,7 +142,8 @@ namespace Telvovio.Evz.Client
     
     public void CopyFrom(GReaderEvzcreg from)
     {
-      Data = from.Data;
+      Data = new GEvzcregDto { regi_list = from.Data.regi_list, regi_list_txt = from.Data.regi_list_txt };
+      m_bDataValid = from.m_bDataValid;
     }
     
     public bool SetValidData(GInt16 regi_list, GString regi_list_txt)

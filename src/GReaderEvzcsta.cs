@@ -118,7 +118,11 @@ namespace Telvovio.Evz.Client {
         #endregion
      
         public void CopyFrom(GReaderEvzcsta from) {
-            Data = from.Data;
+            Data = new Telvovio.Evz.Interface.GEvzcstaDto
+            {
+                stan_jak = from.Data.stan_jak, stan_jak_txt = from.Data.stan_jak_txt
+            };
+            m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 stan_jak, GString stan_jak_txt) {
             if ((GDtoPropertyType)stan_jak==null || stan_jak.IsNull) {

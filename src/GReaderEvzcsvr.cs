@@ -118,7 +118,11 @@ namespace Telvovio.Evz.Client {
         #endregion
      
         public void CopyFrom(GReaderEvzcsvr from) {
-            Data = from.Data;
+            Data = new Telvovio.Evz.Interface.GEvzcsvrDto
+            {
+                stan_svr = from.Data.stan_svr, stan_svr_txt = from.Data.stan_svr_txt
+            };
+            m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 stan_svr, GString stan_svr_txt) {
             if ((GDtoPropertyType)stan_svr==null || stan_svr.IsNull) {

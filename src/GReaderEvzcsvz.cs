@@ -118,7 +118,8 @@ namespace Telvovio.Evz.Client {
         #endregion
      
         public void CopyFrom(GReaderEvzcsvz from) {
-            Data = from.Data;
+            Data = new Telvovio.Evz.Interface.GEvzcsvzDto { s_vz = from.Data.s_vz, s_vz_txt = from.Data.s_vz_txt };
+            m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 s_vz, GString s_vz_txt) {
             if ((GDtoPropertyType)s_vz==null || s_vz.IsNull) {

@@ -113,7 +113,8 @@ public GBaseFilter<GInt16> FilterIdTks
 
         public void CopyFrom(GReaderEvzctks from)
         {
-            Data = from.Data;
+            Data = new GEvzctksDto { id_tks = from.Data.id_tks, id_tks_txt = from.Data.id_tks_txt };
+            m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 id_tks, GString id_tks_txt)
         {

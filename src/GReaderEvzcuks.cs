@@ -157,7 +157,8 @@ namespace Telvovio.Evz.Client
 
 	public void CopyFrom(GReaderEvzcuks from)
 	{
-		Data = from.Data;
+		Data = new GEvzcuksDto { id_uks = from.Data.id_uks, id_uks_txt = from.Data.id_uks_txt };
+		m_bDataValid = from.m_bDataValid;
 	}
 
 	public bool SetValidData(GInt16 id_uks, GString id_uks_txt)

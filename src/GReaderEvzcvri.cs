@@ -169,7 +169,8 @@ namespace Telvovio.Evz.Client
 
 	public void CopyFrom(GReaderEvzcvri from)
 	{
-		Data = from.Data;
+		Data = new GEvzcvriDto { vys_riz = from.Data.vys_riz, vys_riz_txt = from.Data.vys_riz_txt };
+		m_bDataValid = from.m_bDataValid;
 	}
 
 	public bool SetValidData(GInt16 vys_riz, GString vys_riz_txt)

@@ -181,7 +181,8 @@ namespace Telvovio.Evz.Client
 
 	public void CopyFrom(GReaderEvzczoz from)
 	{
-		Data = from.Data;
+		Data = new GEvzczozDto { odu_zz = from.Data.odu_zz, odu_zz_txt = from.Data.odu_zz_txt };
+		m_bDataValid = from.m_bDataValid;
 	}
 
 	public bool SetValidData(GInt16 odu_zz, GString odu_zz_txt)

@@ -173,7 +173,8 @@ namespace Telvovio.Evz.Client
     #region ==================================== CopyFrom ====================================
     public void CopyFrom(GReaderEvzczpo from)
     {
-      this.Data = from.Data;
+      this.Data = new GEvzczpoDto { zpu_pod = from.Data.zpu_pod, zpu_pod_txt = from.Data.zpu_pod_txt };
+      this.m_bDataValid = from.m_bDataValid;
     }
     #endregion
     #region ==================================== SetValidData ====================================

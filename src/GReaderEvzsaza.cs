@@ -412,7 +412,13 @@ namespace Telvovio.Evz.Client
 		/// <param name="from">Čtečka za které zdroj se přiřazují data.</param>
 		public void CopyFrom(GReaderEvzsaza from)
 		{
-			Data = from.Data;
+			Data = new GEvzsazaDto
+			{
+				ixs_aza = from.Data.ixs_aza, poznamka = from.Data.poznamka, nazev = from.Data.nazev,
+				zkratka = from.Data.zkratka, profil = from.Data.profil, url_zadava = from.Data.url_zadava,
+				dat_zmena = from.Data.dat_zmena
+			};
+			m_bDataValid = from.m_bDataValid;
 		}
 
 		/// <summary>

@@ -196,8 +196,6 @@ namespace Telvovio.Evz.Client
 		/// Clears internal data of reader.
 		/// </summary>
 		protected override void InternalClear() {
-			// A new DTO is created rather than fields being reset, so readers that shared the old
-			// instance through CopyFrom keep their values.
 			Data = new GXxxsesuVDto();
 		}
 		
@@ -376,9 +374,16 @@ namespace Telvovio.Evz.Client
 		/// <param name="from">Object with existing data.</param>
 		public void CopyFrom(GReaderEvzsesu from)
 		{
-			// This shares the DTO instance rather than copying it, so both readers see each
-			// other's field changes until one of them is cleared.
-			Data = from.Data;
+			Data = new global::Telvovio.Pap.Interface.GXxxsesuVDto
+			{
+				ixs_esu = from.Data.ixs_esu, cis_por = from.Data.cis_por, nazev = from.Data.nazev,
+				por_cis_nab = from.Data.por_cis_nab, ico = from.Data.ico, dat_jis = from.Data.dat_jis,
+				dat_pis = from.Data.dat_pis, s_jis_txt = from.Data.s_jis_txt, prijal = from.Data.prijal,
+				cj_vz = from.Data.cj_vz, cj_dgr = from.Data.cj_dgr, misto_pod = from.Data.misto_pod,
+				naz_prj = from.Data.naz_prj, cj_po = from.Data.cj_po, popis = from.Data.popis, s_spis = from.Data.s_spis,
+				ixs_pri = from.Data.ixs_pri, ktg_typ = from.Data.ktg_typ
+			};
+			m_bDataValid = from.m_bDataValid;
 		}
 		/// Set valid data object with specified data.
 		/// <param name="ixs_esu">Property <see cref="GReaderEvzsesu.IxsEsu"/>.</param>

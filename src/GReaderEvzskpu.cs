@@ -85,8 +85,6 @@ namespace Telvovio.Evz.Client
 		/// Clears internal data of reader.
 		/// </summary>
 		protected override void InternalClear() {
-			// Replacing the DTO leaves any reader that shared it through CopyFrom with the old
-			// values.
 			Data = new GEvzskpuDto();
 		}
 		
@@ -210,8 +208,11 @@ namespace Telvovio.Evz.Client
 		/// <param name="from">Object with existing data.</param>
 		public void CopyFrom(GReaderEvzskpu from)
 		{
-			// Shares the DTO instance with the source reader rather than copying its fields.
-			Data = from.Data;
+			Data = new global::Telvovio.Pap.Interface.GEvzskpuDto
+			{
+				kat_pru = from.Data.kat_pru, nazev = from.Data.nazev, zkratka = from.Data.zkratka
+			};
+			m_bDataValid = from.m_bDataValid;
 		}
 		/// Set valid data object with specified data.
 		/// <param name="kat_pru">Property <see cref="GReaderEvzskpu.KatPru"/>.</param>

@@ -234,7 +234,13 @@ namespace Telvovio.Evz.Client
     #region ==================================== CopyFrom ====================================
     public void CopyFrom(GReaderEvzsoko from)
     {
-      this.Data = from.Data;
+      this.Data = new GEvzsokoDto
+      {
+          ixs_oko = from.Data.ixs_oko, nazev = from.Data.nazev, jmeno = from.Data.jmeno,
+          prijmeni = from.Data.prijmeni, zkratka = from.Data.zkratka, poznamka = from.Data.poznamka,
+          dat_od = from.Data.dat_od, dat_do = from.Data.dat_do
+      };
+      this.m_bDataValid = from.m_bDataValid;
     }
     #endregion
     #region ==================================== SetValidData ====================================

@@ -167,7 +167,8 @@ namespace Telvovio.Evz.Client
 		
 		public void CopyFrom(GReaderEvzcpru from)
 		{
-			Data = from.Data;
+			Data = new GEvzcpruDto { pred_urc = from.Data.pred_urc, pred_urc_txt = from.Data.pred_urc_txt };
+			m_bDataValid = from.m_bDataValid;
 		}
 		
 		public bool SetValidData(GInt16 pred_urc
@@ -352,7 +353,8 @@ namespace Telvovio.Evz.Client
 		
 		public void CopyFrom(GReaderEvzcspe from)
 		{
-			Data = from.Data;
+			Data = new GEvzcspeDto { schv_spec = from.Data.schv_spec, schv_spec_txt = from.Data.schv_spec_txt };
+			m_bDataValid = from.m_bDataValid;
 		}
 		
 		public bool SetValidData(GInt16 schv_spec
@@ -537,7 +539,8 @@ namespace Telvovio.Evz.Client
 		
 		public void CopyFrom(GReaderEvzcsso from)
 		{
-			Data = from.Data;
+			Data = new GEvzcssoDto { s_sou = from.Data.s_sou, s_sou_txt = from.Data.s_sou_txt };
+			m_bDataValid = from.m_bDataValid;
 		}
 		
 		public bool SetValidData(GInt16 s_sou

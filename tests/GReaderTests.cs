@@ -141,6 +141,24 @@ namespace Telvovio.Evz.Client.Tests
     }
 
     [Fact]
+    public void CopyFrom_TakesItsOwnCopyOfTheData_AndTheValidState()
+    {
+      GUserProcess process = Fill(typeof(IGVybEvzSaza), "ixs_aza", "nazev");
+      GReaderEvzsaza source = new GReaderEvzsaza(process), copy = new GReaderEvzsaza(process);
+      source.SetValidData(new GString("2"));
+      copy.CopyFrom(source);
+      source.SetValidData(new GString("3"));
+      Assert.True(copy.DataValid);
+      Assert.Equal("T2", copy.Nazev.Value);
+      process = Fill(typeof(IGEvzskdn), "ixs_kdn", "nazev");
+      GReaderEvzskdn kdn = new GReaderEvzskdn(process), kdnCopy = new GReaderEvzskdn(process);
+      kdn.SetValidData(new GString("2"));
+      kdnCopy.CopyFrom(kdn);
+      kdnCopy.SetValidData(new GString("3"));
+      Assert.Equal("T2", kdn.Nazev.Value);
+    }
+
+    [Fact]
     public void RowOfAListedTable_IsTakenTrimmed_AndNoRowClears()
     {
       GReaderEvzczpo reader = new GReaderEvzczpo(Fill(typeof(IGEvzczpo), "zpu_pod", "zpu_pod_txt"));
