@@ -380,8 +380,8 @@ namespace Telvovio.Evz.Client
 				por_cis_nab = from.Data.por_cis_nab, ico = from.Data.ico, dat_jis = from.Data.dat_jis,
 				dat_pis = from.Data.dat_pis, s_jis_txt = from.Data.s_jis_txt, prijal = from.Data.prijal,
 				cj_vz = from.Data.cj_vz, cj_dgr = from.Data.cj_dgr, misto_pod = from.Data.misto_pod,
-				naz_prj = from.Data.naz_prj, cj_po = from.Data.cj_po, popis = from.Data.popis, s_spis = from.Data.s_spis,
-				ixs_pri = from.Data.ixs_pri, ktg_typ = from.Data.ktg_typ
+				naz_prj = from.Data.naz_prj, cj_po = from.Data.cj_po, popis = from.Data.popis,
+				s_spis = from.Data.s_spis, ixs_pri = from.Data.ixs_pri, ktg_typ = from.Data.ktg_typ
 			};
 			m_bDataValid = from.m_bDataValid;
 		}

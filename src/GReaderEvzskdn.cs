@@ -219,8 +219,8 @@ namespace Telvovio.Evz.Client
     {
       this.Data = new GEvzskdnDto
       {
-          ixs_kdn = from.Data.ixs_kdn, nazev = from.Data.nazev, zkratka = from.Data.zkratka,
-          poznamka = from.Data.poznamka, dat_od = from.Data.dat_od, dat_do = from.Data.dat_do
+        ixs_kdn = from.Data.ixs_kdn, nazev = from.Data.nazev, zkratka = from.Data.zkratka,
+        poznamka = from.Data.poznamka, dat_od = from.Data.dat_od, dat_do = from.Data.dat_do
       };
       this.m_bDataValid = from.m_bDataValid;
     }

@@ -236,9 +236,9 @@ namespace Telvovio.Evz.Client
     {
       this.Data = new GEvzsokoDto
       {
-          ixs_oko = from.Data.ixs_oko, nazev = from.Data.nazev, jmeno = from.Data.jmeno,
-          prijmeni = from.Data.prijmeni, zkratka = from.Data.zkratka, poznamka = from.Data.poznamka,
-          dat_od = from.Data.dat_od, dat_do = from.Data.dat_do
+        ixs_oko = from.Data.ixs_oko, nazev = from.Data.nazev, jmeno = from.Data.jmeno,
+        prijmeni = from.Data.prijmeni, zkratka = from.Data.zkratka, poznamka = from.Data.poznamka,
+        dat_od = from.Data.dat_od, dat_do = from.Data.dat_do
       };
       this.m_bDataValid = from.m_bDataValid;
     }
