@@ -58,7 +58,7 @@ namespace Telvovio.Evz.Client
     {
       get
       {
-        return GString.Parse(Data.regi_list_txt, (ushort)50, true);
+        return GString.Parse(Data.regi_list_txt, 50, true);
       }
     }
     
@@ -176,7 +176,7 @@ namespace Telvovio.Evz.Client
           return true;
         }
       }
-      return SetValidData((IGDto)ReadDbDataFiltered(((GFilter<FilterEvzcreg>)(new GFilter<FilterEvzcreg>(FilterEvzcreg.RegiList, regi_list)))).FirstOrDefault());
+      return SetValidData(ReadDbDataFiltered(new GFilter<FilterEvzcreg>(FilterEvzcreg.RegiList, regi_list)).FirstOrDefault());
     }
     
     public override void SetValidDataFromKeys(string[] keys)

@@ -125,7 +125,7 @@ namespace Telvovio.Evz.Client {
             m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 stan_jak, GString stan_jak_txt) {
-            if ((GDtoPropertyType)stan_jak==null || stan_jak.IsNull) {
+            if (stan_jak==null || stan_jak.IsNull) {
                 Clear();
                 return false;
             }
@@ -136,7 +136,7 @@ namespace Telvovio.Evz.Client {
         }
 
         public bool SetValidData(GInt16 stan_jak) {
-            if ((GDtoPropertyType)stan_jak==null || stan_jak.IsNull) {
+            if (stan_jak==null || stan_jak.IsNull) {
                 Clear();
                 return false;
             }

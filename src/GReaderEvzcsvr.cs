@@ -125,7 +125,7 @@ namespace Telvovio.Evz.Client {
             m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 stan_svr, GString stan_svr_txt) {
-            if ((GDtoPropertyType)stan_svr==null || stan_svr.IsNull) {
+            if (stan_svr==null || stan_svr.IsNull) {
                 Clear();
                 return false;
             }
@@ -136,7 +136,7 @@ namespace Telvovio.Evz.Client {
         }
 
         public bool SetValidData(GInt16 stan_svr) {
-            if ((GDtoPropertyType)stan_svr==null || stan_svr.IsNull) {
+            if (stan_svr==null || stan_svr.IsNull) {
                 Clear();
                 return false;
             }

@@ -122,7 +122,7 @@ namespace Telvovio.Evz.Client {
             m_bDataValid = from.m_bDataValid;
         }
         public bool SetValidData(GInt16 s_vz, GString s_vz_txt) {
-            if ((GDtoPropertyType)s_vz==null || s_vz.IsNull) {
+            if (s_vz==null || s_vz.IsNull) {
                 Clear();
                 return false;
             }
@@ -133,7 +133,7 @@ namespace Telvovio.Evz.Client {
         }
 
         public bool SetValidData(GInt16 s_vz) {
-            if ((GDtoPropertyType)s_vz==null || s_vz.IsNull) {
+            if (s_vz==null || s_vz.IsNull) {
                 Clear();
                 return false;
             }

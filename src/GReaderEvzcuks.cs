@@ -184,7 +184,7 @@ namespace Telvovio.Evz.Client
     if (DataValid && id_uks.Equals(Data.id_uks))
 			return true;
 
-    return base.SetValidData((IGDto)ReadDbDataFiltered(new GFilter<FilterEvzcuks>(FilterEvzcuks._id_uks, id_uks)).FirstOrDefault());
+    return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterEvzcuks>(FilterEvzcuks._id_uks, id_uks)).FirstOrDefault());
 	}
 
 	public override void SetValidDataFromKeys(string[] keys)

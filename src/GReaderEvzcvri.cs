@@ -196,7 +196,7 @@ namespace Telvovio.Evz.Client
     if (DataValid && vys_riz.Equals(Data.vys_riz))
 			return true;
 
-    return base.SetValidData((IGDto)ReadDbDataFiltered(new GFilter<FilterEvzcvri>(FilterEvzcvri._vys_riz, vys_riz)).FirstOrDefault());
+    return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterEvzcvri>(FilterEvzcvri._vys_riz, vys_riz)).FirstOrDefault());
 	}
 
 	public override void SetValidDataFromKeys(string[] keys)

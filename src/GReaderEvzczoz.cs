@@ -208,7 +208,7 @@ namespace Telvovio.Evz.Client
     if (DataValid && odu_zz.Equals(Data.odu_zz))
 			return true;
 
-    return base.SetValidData((IGDto)ReadDbDataFiltered(new GFilter<FilterEvzczoz>(FilterEvzczoz._odu_zz, odu_zz)).FirstOrDefault());
+    return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterEvzczoz>(FilterEvzczoz._odu_zz, odu_zz)).FirstOrDefault());
 	}
 
 	public override void SetValidDataFromKeys(string[] keys)

@@ -206,8 +206,8 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzczpo>(FilterEvzczpo.byZpuPod, (GBaseFilter<IGDbType>)zpu_pod));
-      return base.SetValidData((IGDto)ds.FirstOrDefault());
+      var ds = ReadDbDataFiltered(new GFilter<FilterEvzczpo>(FilterEvzczpo.byZpuPod, zpu_pod));
+      return base.SetValidData(ds.FirstOrDefault());
     }
     #endregion
     #region ==================================== SetValidDataFromKeys ====================================

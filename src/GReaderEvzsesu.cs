@@ -87,109 +87,109 @@ namespace Telvovio.Evz.Client
 		public global::Telvovio.General.GString IxsEsu {
 			// Each property getter parses Data on every call, so the returned wrapper reflects the
 			// current Data, including after Clear replaces it.
-			get { return global::Telvovio.General.GString.Parse((object)Data.ixs_esu, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.ixs_esu, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GInt32 CisPor {
-			get { return global::Telvovio.General.GInt32.Parse((object)Data.cis_por, true); }
+			get { return global::Telvovio.General.GInt32.Parse(Data.cis_por, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString Nazev {
-			get { return global::Telvovio.General.GString.Parse((object)Data.nazev, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.nazev, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GInt16 PorCisNab {
-			get { return global::Telvovio.General.GInt16.Parse((object)Data.por_cis_nab, true); }
+			get { return global::Telvovio.General.GInt16.Parse(Data.por_cis_nab, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString Ico {
-			get { return global::Telvovio.General.GString.Parse((object)Data.ico, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.ico, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GDate DatJis {
-			get { return global::Telvovio.General.GDate.Parse((object)Data.dat_jis, true); }
+			get { return global::Telvovio.General.GDate.Parse(Data.dat_jis, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GDateTime DatPis {
-			get { return global::Telvovio.General.GDateTime.Parse((object)Data.dat_pis, true); }
+			get { return global::Telvovio.General.GDateTime.Parse(Data.dat_pis, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString SJisTxt {
-			get { return global::Telvovio.General.GString.Parse((object)Data.s_jis_txt, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.s_jis_txt, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString Prijal {
-			get { return global::Telvovio.General.GString.Parse((object)Data.prijal, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.prijal, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString CjVz {
-			get { return global::Telvovio.General.GString.Parse((object)Data.cj_vz, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.cj_vz, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString CjDgr {
-			get { return global::Telvovio.General.GString.Parse((object)Data.cj_dgr, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.cj_dgr, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString MistoPod {
-			get { return global::Telvovio.General.GString.Parse((object)Data.misto_pod, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.misto_pod, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString NazPrj {
-			get { return global::Telvovio.General.GString.Parse((object)Data.naz_prj, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.naz_prj, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString CjPo {
-			get { return global::Telvovio.General.GString.Parse((object)Data.cj_po, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.cj_po, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString Popis {
-			get { return global::Telvovio.General.GString.Parse((object)Data.popis, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.popis, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GInt16 SSpis {
-			get { return global::Telvovio.General.GInt16.Parse((object)Data.s_spis, true); }
+			get { return global::Telvovio.General.GInt16.Parse(Data.s_spis, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString IxsPri {
-			get { return global::Telvovio.General.GString.Parse((object)Data.ixs_pri, (ushort)65535, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.ixs_pri, 65535, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GInt16 KtgTyp {
-			get { return global::Telvovio.General.GInt16.Parse((object)Data.ktg_typ, true); }
+			get { return global::Telvovio.General.GInt16.Parse(Data.ktg_typ, true); }
 		}
 
 		/// <summary>
@@ -457,7 +457,7 @@ namespace Telvovio.Evz.Client
 		public override void SetValidDataFromKeys(string[] keys) {
 			// Only the first key is used because this reader has a single key field; an empty
 			// array throws IndexOutOfRangeException.
-			this.SetValidData(GString.Parse((object)keys[0]));
+			this.SetValidData(GString.Parse(keys[0]));
 		}
 		
 		public override object Verify(object o) {
@@ -469,7 +469,7 @@ namespace Telvovio.Evz.Client
 		public virtual GXxxsesuVDto Verify(GXxxsesuVDto o) {
 			// Only the key of the passed object is used; its other fields are ignored and replaced
 			// by what is loaded.
-			SetValidData(o.@ixs_esu);
+			SetValidData(o.ixs_esu);
 			// Returns this reader's Data, not the object passed in.
 			return Data;
 		}

@@ -258,8 +258,8 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzskdn>(FilterEvzskdn.byIxsKdn, (GBaseFilter<IGDbType>)ixs_kdn));
-      return base.SetValidData((IGDto)ds.FirstOrDefault());
+      var ds = ReadDbDataFiltered(new GFilter<FilterEvzskdn>(FilterEvzskdn.byIxsKdn, ixs_kdn));
+      return base.SetValidData(ds.FirstOrDefault());
     }
     #endregion
     #region ==================================== SetValidDataFromKeys ====================================

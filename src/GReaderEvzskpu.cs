@@ -64,7 +64,7 @@ namespace Telvovio.Evz.Client
 		public global::Telvovio.General.GInt16 KatPru {
 			// KatPru is the single key used by the key-based SetValidData and
 			// SetValidDataFromKeys.
-			get { return global::Telvovio.General.GInt16.Parse((object)Data.kat_pru, true); }
+			get { return global::Telvovio.General.GInt16.Parse(Data.kat_pru, true); }
 		}
 
 		
@@ -72,13 +72,13 @@ namespace Telvovio.Evz.Client
 		public global::Telvovio.General.GString Nazev {
 			// Unlike the other reader, these string getters pass explicit lengths of 100 and 16 to
 			// GString.Parse instead of 65535.
-			get { return global::Telvovio.General.GString.Parse((object)Data.nazev, (ushort)100, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.nazev, 100, true); }
 		}
 
 		
 		[global::Telvovio.General.ApplicationClient.GDataReader.FieldAttribute()]
 		public global::Telvovio.General.GString Zkratka {
-			get { return global::Telvovio.General.GString.Parse((object)Data.zkratka, (ushort)16, true); }
+			get { return global::Telvovio.General.GString.Parse(Data.zkratka, 16, true); }
 		}
 
 		/// <summary>
@@ -263,7 +263,7 @@ namespace Telvovio.Evz.Client
 		public virtual GEvzskpuDto Verify(GEvzskpuDto o) {
 			// Only the key is taken from the argument; the returned Data is this reader's own
 			// object.
-			SetValidData(o.@kat_pru);
+			SetValidData(o.kat_pru);
 			return Data;
 		}
 	}

@@ -278,8 +278,8 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzsoko>(FilterEvzsoko.byIxsOko, (GBaseFilter<IGDbType>)ixs_oko));
-      return base.SetValidData((IGDto)ds.FirstOrDefault());
+      var ds = ReadDbDataFiltered(new GFilter<FilterEvzsoko>(FilterEvzsoko.byIxsOko, ixs_oko));
+      return base.SetValidData(ds.FirstOrDefault());
     }
     #endregion
     #region ==================================== SetValidDataFromKeys ====================================

@@ -188,7 +188,7 @@ namespace Telvovio.Evz.Client
 			if (DataValid && pred_urc.Equals(Data.pred_urc)) return true;
 
 			var list = ReadDbDataFiltered(new[] { 
-				  new GFilter<FilterEvzcpru>(FilterEvzcpru.pred_urc,(GBaseFilter<IGDbType>)pred_urc)
+				  new GFilter<FilterEvzcpru>(FilterEvzcpru.pred_urc,pred_urc)
 			});
 			return base.SetValidData(list.FirstOrDefault());
 		}
@@ -374,7 +374,7 @@ namespace Telvovio.Evz.Client
 			if (DataValid && schv_spec.Equals(Data.schv_spec)) return true;
 
 			var list = ReadDbDataFiltered(new[] { 
-				  new GFilter<FilterEvzcspe>(FilterEvzcspe.schv_spec,(GBaseFilter<IGDbType>)schv_spec)
+				  new GFilter<FilterEvzcspe>(FilterEvzcspe.schv_spec,schv_spec)
 			});
 			return base.SetValidData(list.FirstOrDefault());
 		}
@@ -560,7 +560,7 @@ namespace Telvovio.Evz.Client
 			if (DataValid && s_sou.Equals(Data.s_sou)) return true;
 
 			var list = ReadDbDataFiltered(new[] { 
-				  new GFilter<FilterEvzcsso>(FilterEvzcsso.s_sou,(GBaseFilter<IGDbType>)s_sou)
+				  new GFilter<FilterEvzcsso>(FilterEvzcsso.s_sou,s_sou)
 			});
 			return base.SetValidData(list.FirstOrDefault());
 		}

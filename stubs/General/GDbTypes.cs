@@ -77,14 +77,6 @@ namespace Telvovio.General
     {
       return !(a == b);
     }
-
-    /// <summary>
-    /// A value used as a filter selects the rows that hold it.
-    /// </summary>
-    public static explicit operator GBaseFilter<IGDbType>(GDtoPropertyType value)
-    {
-      return new GBaseFilter<IGDbType>(value);
-    }
   }
 
   public class GInt16 : GDtoPropertyType
