@@ -92,11 +92,10 @@ namespace Telvovio.Evz.Client
     /// </summary>
     protected virtual GFilter<FilterEvzczpo>[] GetFilters()
     {
-      GFilter<FilterEvzczpo>[] filters = new GFilter<FilterEvzczpo>[]
+      return new GFilter<FilterEvzczpo>[]
       {
         new GFilter<FilterEvzczpo, GInt16>(FilterEvzczpo.byZpuPod, FilterZpuPod),
       };
-      return filters;
     }
     #endregion
     #region ==================================== Metody Read ====================================
@@ -206,8 +205,7 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzczpo>(FilterEvzczpo.byZpuPod, zpu_pod));
-      return base.SetValidData(ds.FirstOrDefault());
+      return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterEvzczpo>(FilterEvzczpo.byZpuPod, zpu_pod)).FirstOrDefault());
     }
     #endregion
     #region ==================================== SetValidDataFromKeys ====================================

@@ -472,8 +472,7 @@ namespace Telvovio.Evz.Client
 			}
 			else
 			{
-				var dt = ReadDbDataFiltered(new GFilter<FilterEvzSaza>(FilterEvzSaza.f1_IxsAza, ixs_aza));
-				return SetValidData(dt.FirstOrDefault());
+				return SetValidData(ReadDbDataFiltered(new GFilter<FilterEvzSaza>(FilterEvzSaza.f1_IxsAza, ixs_aza)).FirstOrDefault());
 			}
 		}
 

@@ -132,11 +132,10 @@ namespace Telvovio.Evz.Client
     /// </summary>
     protected virtual GFilter<FilterEvzskdn>[] GetFilters()
     {
-      GFilter<FilterEvzskdn>[] filters = new GFilter<FilterEvzskdn>[]
+      return new GFilter<FilterEvzskdn>[]
       {
         new GFilter<FilterEvzskdn, GString>(FilterEvzskdn.byIxsKdn, FilterIxsKdn),
       };
-      return filters;
     }
     #endregion
     #region ==================================== Metody Read ====================================
@@ -258,8 +257,7 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzskdn>(FilterEvzskdn.byIxsKdn, ixs_kdn));
-      return base.SetValidData(ds.FirstOrDefault());
+      return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterEvzskdn>(FilterEvzskdn.byIxsKdn, ixs_kdn)).FirstOrDefault());
     }
     #endregion
     #region ==================================== SetValidDataFromKeys ====================================

@@ -147,11 +147,10 @@ namespace Telvovio.Evz.Client
     /// </summary>
     protected virtual GFilter<FilterEvzsoko>[] GetFilters()
     {
-      GFilter<FilterEvzsoko>[] filters = new GFilter<FilterEvzsoko>[]
+      return new GFilter<FilterEvzsoko>[]
       {
         new GFilter<FilterEvzsoko, GString>(FilterEvzsoko.byIxsOko, FilterIxsOko),
       };
-      return filters;
     }
     #endregion
     #region ==================================== Metody Read ====================================
@@ -278,8 +277,7 @@ namespace Telvovio.Evz.Client
       {
         return true;
       }
-      var ds = ReadDbDataFiltered(new GFilter<FilterEvzsoko>(FilterEvzsoko.byIxsOko, ixs_oko));
-      return base.SetValidData(ds.FirstOrDefault());
+      return base.SetValidData(ReadDbDataFiltered(new GFilter<FilterEvzsoko>(FilterEvzsoko.byIxsOko, ixs_oko)).FirstOrDefault());
     }
     #endregion
     #region ==================================== SetValidDataFromKeys ====================================
