@@ -3,8 +3,6 @@ using Telvovio.General;
 using Telvovio.General.ApplicationClient;
 using Telvovio.Evz.Interface;
 using Telvovio.General.GeneratedBy;
-using Tt = Telvovio.General.GTranslateTag;
-using Tf = Telvovio.General.GTranslateTagFormat;
 using App = Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Pap.Interface;

@@ -32,16 +32,6 @@ namespace Telvovio.General
   /// Marks the framework's client objects.
   /// </summary>
   public interface IGObject { }
-
-  /// <summary>
-  /// A tag of a translated text; the client names it and uses none of its members.
-  /// </summary>
-  public class GTranslateTag { }
-
-  /// <summary>
-  /// A format of a translated text; the client names it and uses none of its members.
-  /// </summary>
-  public class GTranslateTagFormat { }
 }
 
 namespace Telvovio.General.GeneratedBy
