@@ -22,7 +22,7 @@ namespace Telvovio.Evz.Client
             m_userProcess = userProcess;
         }
         #endregion Constructor
-        #region PapClietn
+        #region PapClient
         public GPapBaseClient PapClient
         {
             get

@@ -68,7 +68,7 @@ namespace Telvovio.Evz.Client
         public GReaderEvzXxxvprc(GUserProcess userProcess) : base(userProcess) { }
         #endregion Constructor
 
-        #region Datov vrstva
+        #region Datová vrstva
         public override object GetDto()
         {
             return Data;
@@ -218,7 +218,7 @@ namespace Telvovio.Evz.Client
             Data = new GSrvdrozDto();
         }
 
-        #endregion Datov vrstva
+        #endregion Datová vrstva
         #region Filters
 
         private GBaseFilter<GString> m_FilterCislo = new GBaseFilter<GString>();
